@@ -46,5 +46,15 @@ namespace Anno1404_Assistant.Properties {
                 resourceCulture = value;
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Anno1404Asst_Logo {
+            get {
+                object obj = ResourceManager.GetObject("Anno1404Asst_Logo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

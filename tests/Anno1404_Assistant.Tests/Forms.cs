@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The forms share one set of windows, and a message box would block the run.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Anno1404_Assistant.Tests
+{
+    // Reaches the forms' designer controls, and runs every test from the output folder, where the
+    // program finds data\ and resources\.
+    static class Forms
+    {
+        static Forms()
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        public static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            return form;
+        }
+
+        public static void DisposeAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
