@@ -94,7 +94,8 @@ namespace Anno1404_Assistant
             }
 
             // Clearing the boxes raises TextChanged with empty text, which fails TryParse, so no
-            // recalculation runs here. This runs twice per switch, once from each button.
+            // recalculation runs here. The product labels are blanked with the boxes, so no counts of
+            // the previous class stay on screen. This runs twice per switch, once from each button.
             ClearText2();
         }
 
@@ -372,6 +373,7 @@ namespace Anno1404_Assistant
             txtNoblemen.Clear();
             txtNomads.Clear();
             txtEnvoys.Clear();
+            ClearText();
         }
 
         // Re-Directs to Menu

@@ -78,6 +78,34 @@ namespace Anno1404_Assistant.Tests
         }
 
         [Fact]
+        public void CalculatorCountsBuildingsForTheClassAndAClassSwitchBlanksThem()
+        {
+            frmPopulationCalculator calculator = Forms.Show(new frmPopulationCalculator());
+            TextBox peasants = Forms.Get<TextBox>(calculator, "txtPeasants");
+
+            Forms.Get<RadioButton>(calculator, "optPeasants").Checked = true;
+            peasants.Text = "500";
+            Assert.Equal("3", Text(calculator, "lblFish"));
+            Assert.Equal("2", Text(calculator, "lblCider"));
+            Assert.Equal("", Text(calculator, "lblBread"));
+
+            peasants.Text = "50";
+            Assert.Equal("1", Text(calculator, "lblFish"));
+            Assert.Equal("", Text(calculator, "lblCider"));
+
+            peasants.Text = "5x";
+            Assert.Equal("1", Text(calculator, "lblFish"));
+
+            Forms.Get<RadioButton>(calculator, "optNoblemen").Checked = true;
+            Assert.Equal("", Text(calculator, "lblFish"));
+            Forms.Get<TextBox>(calculator, "txtNoblemen").Text = "3000";
+            Assert.Equal("1", Text(calculator, "lblCandlesticks"));
+
+            Forms.Get<RadioButton>(calculator, "optPatricians").Checked = true;
+            Assert.Equal("", Text(calculator, "lblCandlesticks"));
+        }
+
+        [Fact]
         public void XMLReaderOnMissingFileThrows()
         {
             Assert.ThrowsAny<IOException>(() => new XMLReader(@".\data\Missing.xml"));
