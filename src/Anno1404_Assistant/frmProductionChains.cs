@@ -89,8 +89,9 @@ namespace Anno1404_Assistant
         // Update the display images
         private void UpdatePictures(int index)
         {
-            // Only a missing image file is reported here. Any other exception leaves this method
-            // and also skips the label updates that follow it.
+            // Only a missing or unreadable image file is reported here, which Bitmap throws as an
+            // ArgumentException. Any other exception leaves this method and also skips the label
+            // updates that follow it.
             try
             {
                 // Display the needed items' images
@@ -156,6 +157,10 @@ namespace Anno1404_Assistant
                 }
             }
             catch (System.IO.FileNotFoundException ex)
+            {
+                ErrorHandler(ex);
+            }
+            catch (ArgumentException ex)
             {
                 ErrorHandler(ex);
             }

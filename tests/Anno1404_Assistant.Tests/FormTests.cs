@@ -63,6 +63,10 @@ namespace Anno1404_Assistant.Tests
             Assert.All(Enumerable.Range(4, 4), i => Assert.False(Shown(viewer, "picItem" + i) || Shown(viewer, "lblAddItem" + i) || Shown(viewer, "lblItem" + i + "Quantity")));
             Assert.Equal("727", Text(viewer, "lblPatricians"));
             Assert.False(Shown(viewer, "lblSophisticatedNoblemen"));
+
+            Forms.Get<XMLReader>(viewer, "x").Data.Tables["Candlesticks"].Rows[0][0] = @".\resources\Missing.png";
+            Assert.Equal("Error", Forms.CloseMessageBox(() => Pick(viewer, "Candlesticks")));
+            Assert.Equal("2500", Text(viewer, "lblPatricians"));
         }
 
         [Fact]
@@ -102,6 +106,8 @@ namespace Anno1404_Assistant.Tests
             Assert.Equal("1", Text(calculator, "lblCandlesticks"));
 
             Forms.Get<RadioButton>(calculator, "optPatricians").Checked = true;
+            Forms.Get<TextBox>(calculator, "txtPatricians").Text = "3000";
+            Assert.Equal("5", Text(calculator, "lblBread"));
             Assert.Equal("", Text(calculator, "lblCandlesticks"));
         }
 

@@ -30,6 +30,26 @@ namespace Anno1404_Assistant.Tests
             return form;
         }
 
+        // Runs an action that shows a message box, closes the box, and returns its caption.
+        public static string CloseMessageBox(Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        caption = box.Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+
         public static void DisposeAll()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
