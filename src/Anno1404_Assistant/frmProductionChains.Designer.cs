@@ -641,8 +641,8 @@ namespace Anno1404_Assistant
             this.Name = "frmProductionChains";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Dawn of Discovery Assistant";
-            this.Load += new System.EventHandler(this.frmMain_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
+            this.Load += new System.EventHandler(this.frmProductionChains_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmProductionChains_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.picItem7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picItem6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picItem5)).EndInit();

@@ -18,7 +18,7 @@ namespace Anno1404_Assistant
         #region (Runtime Functions)
 
         // Loads the images for the inhabitant types when the application is launched.
-        private void frmMain_Load(object sender, EventArgs e)
+        private void frmProductionChains_Load(object sender, EventArgs e)
         {
             // Open the XML for the inhabitant type image file path.
             x = new XMLReader(@".\data\CivilizationTypes.xml");
@@ -403,7 +403,7 @@ namespace Anno1404_Assistant
         }
 
         // When quitting this window, show the home screen
-        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmProductionChains_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Create a new instance of the Home Screen Form.
             frmMenu frm = new frmMenu();
