@@ -18,7 +18,7 @@ namespace Anno1404_Assistant
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPopulationCalculator));
-            this.picCalculate = new System.Windows.Forms.PictureBox();
+            this.picLogo = new System.Windows.Forms.PictureBox();
             this.picBeggars = new System.Windows.Forms.PictureBox();
             this.picPeasants = new System.Windows.Forms.PictureBox();
             this.picCitizens = new System.Windows.Forms.PictureBox();
@@ -82,7 +82,7 @@ namespace Anno1404_Assistant
             this.optCitizens = new System.Windows.Forms.RadioButton();
             this.optPeasants = new System.Windows.Forms.RadioButton();
             this.optBeggars = new System.Windows.Forms.RadioButton();
-            ((System.ComponentModel.ISupportInitialize)(this.picCalculate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBeggars)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picPeasants)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picCitizens)).BeginInit();
@@ -113,17 +113,17 @@ namespace Anno1404_Assistant
             ((System.ComponentModel.ISupportInitialize)(this.picMarzipan)).BeginInit();
             this.SuspendLayout();
             // 
-            // picCalculate
+            // picLogo
             // 
-            this.picCalculate.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.picLogo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.picCalculate.Image = global::Anno1404_Assistant.Properties.Resources.Anno1404Asst_Logo;
-            this.picCalculate.Location = new System.Drawing.Point(12, 12);
-            this.picCalculate.Name = "picCalculate";
-            this.picCalculate.Size = new System.Drawing.Size(528, 50);
-            this.picCalculate.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.picCalculate.TabIndex = 0;
-            this.picCalculate.TabStop = false;
+            this.picLogo.Image = global::Anno1404_Assistant.Properties.Resources.Anno1404Asst_Logo;
+            this.picLogo.Location = new System.Drawing.Point(12, 12);
+            this.picLogo.Name = "picLogo";
+            this.picLogo.Size = new System.Drawing.Size(528, 50);
+            this.picLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.picLogo.TabIndex = 0;
+            this.picLogo.TabStop = false;
             // 
             // picBeggars
             // 
@@ -810,7 +810,7 @@ namespace Anno1404_Assistant
             this.Controls.Add(this.picCitizens);
             this.Controls.Add(this.picPeasants);
             this.Controls.Add(this.picBeggars);
-            this.Controls.Add(this.picCalculate);
+            this.Controls.Add(this.picLogo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MinimizeBox = false;
@@ -819,7 +819,7 @@ namespace Anno1404_Assistant
             this.Text = "Dawn of Discovery Assistant";
             this.Load += new System.EventHandler(this.frmPopulationCalculator_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPopulationCalculator_FormClosing);
-            ((System.ComponentModel.ISupportInitialize)(this.picCalculate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBeggars)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picPeasants)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picCitizens)).EndInit();
@@ -855,7 +855,7 @@ namespace Anno1404_Assistant
 
         #endregion
 
-        private System.Windows.Forms.PictureBox picCalculate;
+        private System.Windows.Forms.PictureBox picLogo;
         private System.Windows.Forms.PictureBox picBeggars;
         private System.Windows.Forms.PictureBox picPeasants;
         private System.Windows.Forms.PictureBox picCitizens;
