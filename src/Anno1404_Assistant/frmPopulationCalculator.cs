@@ -231,34 +231,34 @@ namespace Anno1404_Assistant
 
         // Updates Produce Labels in the Form
 
-        private void UpdateLabels(int rowIndex)
+        private void UpdateLabels(int columnIndex)
         {
             // Labels are filled in table order. An exception stops at the failing good, so labels
             // before it show new values and later ones keep old values.
             try
             {
-                lblFish.Text = Calculate(0, rowIndex);
-                lblCider.Text = Calculate(1, rowIndex);
-                lblLinenGarments.Text = Calculate(2, rowIndex);
-                lblSpices.Text = Calculate(3, rowIndex);
-                lblBread.Text = Calculate(4, rowIndex);
-                lblBeer.Text = Calculate(5, rowIndex);
-                lblLeatherJerkins.Text = Calculate(6, rowIndex);
-                lblBooks.Text = Calculate(7, rowIndex);
+                lblFish.Text = Calculate(0, columnIndex);
+                lblCider.Text = Calculate(1, columnIndex);
+                lblLinenGarments.Text = Calculate(2, columnIndex);
+                lblSpices.Text = Calculate(3, columnIndex);
+                lblBread.Text = Calculate(4, columnIndex);
+                lblBeer.Text = Calculate(5, columnIndex);
+                lblLeatherJerkins.Text = Calculate(6, columnIndex);
+                lblBooks.Text = Calculate(7, columnIndex);
                 // Candlesticks is not recalculated while Patricians is selected.
-                if (!optPatricians.Checked) { lblCandlesticks.Text = Calculate(8, rowIndex); };
-                lblMeat.Text = Calculate(9, rowIndex);
-                lblWine.Text = Calculate(10, rowIndex);
-                lblGlasses.Text = Calculate(11, rowIndex);
-                lblFurCoats.Text = Calculate(12, rowIndex);
-                lblBrocadeRobes.Text = Calculate(13, rowIndex);
-                lblDates.Text = Calculate(14, rowIndex);
-                lblMilk.Text = Calculate(15, rowIndex);
-                lblCarpets.Text = Calculate(16, rowIndex);
-                lblCoffee.Text = Calculate(17, rowIndex);
-                lblPearlNecklaces.Text = Calculate(18, rowIndex);
-                lblPerfume.Text = Calculate(19, rowIndex);
-                lblMarzipan.Text = Calculate(20, rowIndex);
+                if (!optPatricians.Checked) { lblCandlesticks.Text = Calculate(8, columnIndex); };
+                lblMeat.Text = Calculate(9, columnIndex);
+                lblWine.Text = Calculate(10, columnIndex);
+                lblGlasses.Text = Calculate(11, columnIndex);
+                lblFurCoats.Text = Calculate(12, columnIndex);
+                lblBrocadeRobes.Text = Calculate(13, columnIndex);
+                lblDates.Text = Calculate(14, columnIndex);
+                lblMilk.Text = Calculate(15, columnIndex);
+                lblCarpets.Text = Calculate(16, columnIndex);
+                lblCoffee.Text = Calculate(17, columnIndex);
+                lblPearlNecklaces.Text = Calculate(18, columnIndex);
+                lblPerfume.Text = Calculate(19, columnIndex);
+                lblMarzipan.Text = Calculate(20, columnIndex);
             }
             catch (Exception ex)
             {
@@ -268,7 +268,7 @@ namespace Anno1404_Assistant
 
         // Calculation of Production Values
 
-        private string Calculate(int tableIndex, int rowIndex)
+        private string Calculate(int tableIndex, int columnIndex)
         {
             // Each ratio sits in row 0 of the good's table in ProductionChains.xml. Columns 14 to
             // 20 hold one ratio per population class, and columns 21 to 25 hold unlock thresholds.
@@ -277,12 +277,12 @@ namespace Anno1404_Assistant
             x = new XMLReader(".\\data\\ProductionChains.xml");
 
             // An empty ratio means this class does not consume the good, so its label is blanked.
-            if (x.Data.Tables[tableIndex].Rows[0][rowIndex].ToString() == "") {return "";}
+            if (x.Data.Tables[tableIndex].Rows[0][columnIndex].ToString() == "") {return "";}
 
             // Buildings = head count / ratio, rounded up. For example, 500 people at a ratio of
             // 200 gives 2.5, which becomes 3 buildings. A zero ratio gives infinity, not an
             // exception, because this is double division.
-            double result = double.Parse(x.Data.Tables[tableIndex].Rows[0][rowIndex].ToString());
+            double result = double.Parse(x.Data.Tables[tableIndex].Rows[0][columnIndex].ToString());
 
             if (optBeggars.Checked)
             {
