@@ -96,7 +96,7 @@ namespace Anno1404_Assistant
             // Clearing the boxes raises TextChanged with empty text, which fails TryParse, so no
             // recalculation runs here. The product labels are blanked with the boxes, so no counts of
             // the previous class stay on screen. This runs twice per switch, once from each button.
-            ClearText2();
+            ClearTextBoxes();
         }
 
         private void optPeasants_CheckedChanged(object sender, EventArgs e)
@@ -110,7 +110,7 @@ namespace Anno1404_Assistant
                 txtPeasants.Enabled = false;
             }
 
-            ClearText2();
+            ClearTextBoxes();
         }
 
         private void optCitizens_CheckedChanged(object sender, EventArgs e)
@@ -124,7 +124,7 @@ namespace Anno1404_Assistant
                 txtCitizens.Enabled = false;
             }
 
-            ClearText2();
+            ClearTextBoxes();
         }
 
         private void optPatricians_CheckedChanged(object sender, EventArgs e)
@@ -138,7 +138,7 @@ namespace Anno1404_Assistant
                 txtPatricians.Enabled = false;
             }
 
-            ClearText2();
+            ClearTextBoxes();
         }
 
         private void optNoblemen_CheckedChanged(object sender, EventArgs e)
@@ -152,7 +152,7 @@ namespace Anno1404_Assistant
                 txtNoblemen.Enabled = false;
             }
 
-            ClearText2();
+            ClearTextBoxes();
         }
 
         private void optNomads_CheckedChanged(object sender, EventArgs e)
@@ -166,7 +166,7 @@ namespace Anno1404_Assistant
                 txtNomads.Enabled = false;
             }
 
-            ClearText2();
+            ClearTextBoxes();
         }
 
         private void optEnvoys_CheckedChanged(object sender, EventArgs e)
@@ -180,7 +180,7 @@ namespace Anno1404_Assistant
                 txtEnvoys.Enabled = false;
             }
 
-            ClearText2();
+            ClearTextBoxes();
         }
 
         #endregion
@@ -339,7 +339,7 @@ namespace Anno1404_Assistant
 
         // Clear Labels in Form
 
-        private void ClearText()
+        private void ClearLabels()
         {
             lblFish.Text = "";
             lblCider.Text = "";
@@ -364,7 +364,7 @@ namespace Anno1404_Assistant
             lblMarzipan.Text = "";
         }
 
-        private void ClearText2()
+        private void ClearTextBoxes()
         {
             txtBeggars.Clear();
             txtPeasants.Clear();
@@ -373,7 +373,7 @@ namespace Anno1404_Assistant
             txtNoblemen.Clear();
             txtNomads.Clear();
             txtEnvoys.Clear();
-            ClearText();
+            ClearLabels();
         }
 
         // Re-Directs to Menu
