@@ -41,7 +41,7 @@ namespace Anno1404_Assistant
             }
             #endregion
 
-            #region Load Images - ProductsTypes.xml
+            #region Load Images - ProductTypes.xml
             try
             {
                 // Table order is the product order, and it matches the table indexes Calculate
@@ -246,7 +246,7 @@ namespace Anno1404_Assistant
                 lblLeatherJerkins.Text = Calculate(6, columnIndex);
                 lblBooks.Text = Calculate(7, columnIndex);
                 // Candlesticks is not recalculated while Patricians is selected.
-                if (!optPatricians.Checked) { lblCandlesticks.Text = Calculate(8, columnIndex); };
+                if (!optPatricians.Checked) { lblCandlesticks.Text = Calculate(8, columnIndex); }
                 lblMeat.Text = Calculate(9, columnIndex);
                 lblWine.Text = Calculate(10, columnIndex);
                 lblGlasses.Text = Calculate(11, columnIndex);
@@ -273,7 +273,7 @@ namespace Anno1404_Assistant
             // Each ratio sits in row 0 of the good's table in ProductionChains.xml. Columns 14 to
             // 20 hold one ratio per population class, and columns 21 to 25 hold unlock thresholds.
             // The file is read again on every call, so x ends up pointing at this file rather than
-            // ProductionChains' image files.
+            // ProductTypes.xml, which Load read for the product images.
             x = new XMLReader(".\\data\\ProductionChains.xml");
 
             // An empty ratio means this class does not consume the good, so its label is blanked.

@@ -63,7 +63,7 @@ namespace Anno1404_Assistant
 
         private void cmbChainType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Search all of the XLM tables for a table name matching the selected combobox item.
+            // Search all of the XML tables for a table name matching the selected combobox item.
             for (int i = 0; i < x.Data.Tables.Count; i++)
             {
                 // A heading entry such as "-- PEASANTS --" matches no table, because XML element
